@@ -1,0 +1,10 @@
+using UnityEngine;
+using UnityEngine.EventSystems;
+
+namespace Invector.CharacterController
+{
+    [HideInInspector]
+    public enum InputDevice { MouseKeyboard, Joystick, Mobile}
+
+   
+}

@@ -1,0 +1,7 @@
+using UnityEngine;
+using UnityEngine.UI;
+using Invector.CharacterController;
+
+namespace Invector.CharacterController
+{
+}

@@ -1,0 +1,9 @@
+namespace Invector.ItemManager
+{
+    public interface vIEquipment
+    {
+      
+        void OnEquip(vItem item);
+        void OnUnequip(vItem item);
+    }
+}

@@ -1,0 +1,12 @@
+using UnityEngine;
+
+namespace Invector.ItemManager
+{
+    public enum vItemType
+    {
+        Consumable,
+        MeleeWeapon,
+        Shooter,
+        Ammo
+    }
+}

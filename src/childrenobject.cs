@@ -1,0 +1,31 @@
+using UnityEngine;
+
+public class childrenobject : MonoBehaviour {
+	GameObject[] children;
+	private int temparray = 9;
+	// Use this for initialization
+	void Start () {
+		ads1.posisimusuharray = 9;
+
+		children = new GameObject[transform.childCount];
+		for(int i = 0; i < transform.childCount; i++)
+		{
+			children[i] = transform.GetChild(i).gameObject;
+			Debug.Log (i);
+		}
+
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		if (ads1.posisimusuharray > temparray) {
+			Debug.Log (temparray);
+			temparray = temparray + 1;
+			if (temparray < transform.childCount) {
+			children [temparray].SetActive (true);
+			}
+
+
+		}
+	}
+}
