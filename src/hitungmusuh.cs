@@ -39,6 +39,7 @@ public class hitungmusuh : MonoBehaviour {
 
 
 		} else {
+			jumlahmusuh = jumlahmusuh - 1;
 			if (jumlahmusuh <= 0) {
 				ads.adstampil3 ();
 				Application.LoadLevel (0);

@@ -17,6 +17,7 @@ public class musuhmati : MonoBehaviour {
 		func();
 	}
 	public void hilang () {
+		StartCoroutine (WaitAndInvoke (3f, ded));
 	}
 	// Update is called once per frame
 	void Update () {

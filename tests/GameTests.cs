@@ -82,6 +82,9 @@ public class GameTests {
 		Assert.True (Shown ("enemy10"));
 		Assert.False (Shown ("enemy11"));
 		Assert.False (Shown ("winpanel"));
+		Assert.True (Shown ("enemy0"));
+		Application.Run (3);
+		Assert.False (Shown ("enemy0"));
 	}
 
 	[Fact]
@@ -119,6 +122,19 @@ public class GameTests {
 		Assert.Equal (before + 2, Ads ());
 		ads1.adstampil ();
 		Assert.Equal (before + 3, Ads ());
+	}
+
+	[Fact]
+	public void SimpleGameEndsWithAnAdAndTheLoadingSceneOnTheLastKill () {
+		Begin (1);
+		Program.Do ("click play");
+		Program.Do ("kill enemy0");
+		Program.Do ("kill enemy1");
+		Assert.Equal (3, Application.loadedLevel);
+		int before = Ads ();
+		Program.Do ("kill enemy2");
+		Assert.Equal (before + 1, Ads ());
+		Assert.Equal (0, Application.loadedLevel);
 	}
 
 	[Fact]
