@@ -53,9 +53,12 @@ public static class Program {
 
 	// What is on screen: the active objects, a Text's text, a stage whose lock is hidden.
 	static string Screen () {
-		return "screen: " + string.Join (" ", Application.scene.Where (g => g.activeInHierarchy).Select (g =>
-			g.name + (g.GetComponent<Text> () != null ? " \"" + g.GetComponent<Text> ().text + "\""
-			: g.GetComponent<Renderer> () != null && !g.GetComponent<Renderer> ().enabled ? " (unlocked)" : "")));
+		return "screen: " + string.Join (" ", Application.scene.Where (g => g.activeInHierarchy).Select (Shown));
+	}
+	static string Shown (GameObject g) {
+		var text = g.GetComponent<Text> ();
+		var lockRenderer = g.GetComponent<Renderer> ();
+		return g.name + (text != null ? " \"" + text.text + "\"" : lockRenderer != null && !lockRenderer.enabled ? " (unlocked)" : "");
 	}
 
 	// One action of the player; an action other than wait happens within a frame, which then runs on.
