@@ -16,6 +16,7 @@ public class apdlock : MonoBehaviour {
 
 	}
 	void OnMouseUp(){
+		if (stagenumber > savemanager.stagereached) return;
 		savemanager.stageselected = stagenumber;
 		Application.LoadLevel (2);
 

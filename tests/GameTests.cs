@@ -47,6 +47,8 @@ public class GameTests {
 		Begin (3);
 		Assert.False (GameObject.Find ("stage3").GetComponent<Renderer> ().enabled);
 		Assert.True (GameObject.Find ("stage4").GetComponent<Renderer> ().enabled);
+		Program.Do ("click stage4");
+		Assert.Equal (1, Application.loadedLevel);
 		Program.Do ("click stage2");
 		Assert.Equal (2, savemanager.stageselected);
 		Assert.Equal (2, Application.loadedLevel);
