@@ -1,11 +1,11 @@
 using UnityEngine;
 
 public class loadingasset : MonoBehaviour {
-	void ddd() {
+	void loadstageselect() {
 		Application.LoadLevel (1);
 	}
 	void Start () {
-		Invoke ("ddd", 2.5f);
+		Invoke ("loadstageselect", 2.5f);
 	}
 	// Update is called once per frame
 	void Update () {
