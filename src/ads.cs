@@ -18,19 +18,19 @@ public class ads : MonoBehaviour {
 		if (counter >= 2) {
 			counter = 0;
 			Debug.Log ("ads" + counter);
-			int oi = Random.Range (0, 70);
-			if (oi < 3) {
+			int roll = Random.Range (0, 70);
+			if (roll < 3) {
 				StartApp.StartAppWrapper.showAd ();
 				StartApp.StartAppWrapper.loadAd ();
 
 			} 
-			if (oi == 3) {
+			if (roll == 3) {
 				if (Advertisement.IsReady ()) {
 					Advertisement.Show ();
 				}
 			}
 
-			if (oi > 3) {
+			if (roll > 3) {
 				if (Advertisement.IsReady ()) {
 					Advertisement.Show ();
 				}
@@ -43,18 +43,18 @@ public class ads : MonoBehaviour {
 	public void adstampil2 () {
 		Debug.Log ("tampil iklan");
 
-			int oi = Random.Range (0, 8);
-			if (oi < 3) {
+			int roll = Random.Range (0, 8);
+			if (roll < 3) {
 				StartApp.StartAppWrapper.showAd ();
 				StartApp.StartAppWrapper.loadAd ();
 			} 
-			if (oi == 3) {
+			if (roll == 3) {
 				if (Advertisement.IsReady ()) {
 					Advertisement.Show ();
 				}
 		}
 
-			if (oi > 3) {
+			if (roll > 3) {
 				if (Advertisement.IsReady ()) {
 					Advertisement.Show ();
 				}
@@ -64,18 +64,18 @@ public class ads : MonoBehaviour {
 	public static void adstampil3 () {
 		Debug.Log ("tampil iklan");
 
-		int oi = Random.Range (0, 9);
-		if (oi < 3) {
+		int roll = Random.Range (0, 9);
+		if (roll < 3) {
 			StartApp.StartAppWrapper.showAd ();
 			StartApp.StartAppWrapper.loadAd ();
 		} 
-		if (oi == 3) {
+		if (roll == 3) {
 			if (Advertisement.IsReady ()) {
 				Advertisement.Show ();
 			}
 		}
 
-		if (oi > 3) {
+		if (roll > 3) {
 			if (Advertisement.IsReady ()) {
 				Advertisement.Show ();
 			}

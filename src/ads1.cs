@@ -24,17 +24,17 @@ public class ads1 : MonoBehaviour {
 		if (counter > 5) {
 			counter = 1;
 			Debug.Log ("ads" + counter);
-			int oi = Random.Range (0, 7);
-			if (oi < 3) {
+			int roll = Random.Range (0, 7);
+			if (roll < 3) {
 				StartApp.StartAppWrapper.showAd ();
 				StartApp.StartAppWrapper.loadAd ();
 
 			} 
-			if (oi == 3) {
+			if (roll == 3) {
 				ChartboostAd.Instance().LoadInterstitialAd();
 			}
 
-			if (oi > 3) {
+			if (roll > 3) {
 				StartApp.StartAppWrapper.showAd ();
 				StartApp.StartAppWrapper.loadAd ();
 			}
