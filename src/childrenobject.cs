@@ -2,7 +2,7 @@ using UnityEngine;
 
 public class childrenobject : MonoBehaviour {
 	GameObject[] children;
-	private int temparray = 9;
+	private int lastshown = 9;
 	// Use this for initialization
 	void Start () {
 		ads1.posisimusuharray = 9;
@@ -18,11 +18,11 @@ public class childrenobject : MonoBehaviour {
 	
 	// Update is called once per frame
 	void Update () {
-		if (ads1.posisimusuharray > temparray) {
-			Debug.Log (temparray);
-			temparray = temparray + 1;
-			if (temparray < transform.childCount) {
-			children [temparray].SetActive (true);
+		if (ads1.posisimusuharray > lastshown) {
+			Debug.Log (lastshown);
+			lastshown = lastshown + 1;
+			if (lastshown < transform.childCount) {
+			children [lastshown].SetActive (true);
 			}
 
 
